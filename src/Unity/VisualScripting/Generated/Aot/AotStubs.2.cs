@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     // ensuring they are correctly compiled into the binary and available for reflection.
     // No methods in this class are ever executed at runtime.
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each method is marked Preserve on its own so the linker keeps it even though nothing

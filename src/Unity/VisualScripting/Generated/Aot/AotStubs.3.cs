@@ -6,7 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// managed code stripping keeps them, along with the operators and invoker types they name.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Whatever type the method name lists, this body references only UnityEngine.Object's

@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// build.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         #region UnityEngine,UI,CanvasScaler
 

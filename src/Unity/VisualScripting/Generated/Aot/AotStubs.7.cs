@@ -16,7 +16,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// methods go with it.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub names one engine member twice: once as plain C# and once through a Visual

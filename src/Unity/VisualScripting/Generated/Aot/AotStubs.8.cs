@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// in methods that never get called.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		//UnityEngine.Vector3:Lerp(UnityEngine.Vector3,UnityEngine.Vector3,float)
 		[UnityEngine.Scripting.Preserve]

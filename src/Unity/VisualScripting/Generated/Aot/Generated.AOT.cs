@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// [Preserve] so it survives stripping even with no caller.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The inequality operator a graph reaches through TrailRenderer is the one declared on
