@@ -81,6 +81,7 @@ public class FirstPersonParkourController : MonoBehaviour
 	private bool _isCrouching;
 	private bool _isSliding;
 	private float _slideTimer;
+	private float _currentSlideSpeed;
 	private Vector3 _slideDirection;
 	private Vector3 _extraVelocity;
 	private float _wallJumpTimer;
@@ -256,7 +257,7 @@ public class FirstPersonParkourController : MonoBehaviour
 		float targetSpeed = walkSpeed * (_wantsToSprint ? sprintMultiplier : 1f);
 
 		if (_isCrouching) targetSpeed = crouchSpeed;
-		if (_isSliding) targetSpeed = slideSpeed;
+		if (_isSliding) targetSpeed = _currentSlideSpeed;
 
 		targetSpeed *= _speedBoostMultiplier;
 
@@ -310,7 +311,7 @@ public class FirstPersonParkourController : MonoBehaviour
 				EndSlide();
 				// Jump speed from v = sqrt(2gh); with h 1.6 and gravity -30 that is about 9.8.
 				_velocity.y = Mathf.Sqrt(jumpHeight * -2f * gravity);
-				_extraVelocity = transform.forward * (slideSpeed * 0.5f);
+				_extraVelocity = transform.forward * (_currentSlideSpeed * 0.5f);
 			}
 			else if (_isGrounded)
 			{
@@ -339,12 +340,11 @@ public class FirstPersonParkourController : MonoBehaviour
 		Vector3 horizontalVelocity = Vector3.zero;
 		if (_isSliding)
 		{
-			horizontalVelocity = _slideDirection * slideSpeed * _speedBoostMultiplier;
-			// slideSpeed is a public field that gets decayed here, and BeginSlide only ever raises
-			// it, so the tuned value is not restored after a slide.
-			slideSpeed = Mathf.Max(slideSpeed - slideFriction * Time.deltaTime, 0f);
+			horizontalVelocity = _slideDirection * _currentSlideSpeed * _speedBoostMultiplier;
+			// Only this slide's speed decays; the tuned slideSpeed stays for the next slide.
+			_currentSlideSpeed = Mathf.Max(_currentSlideSpeed - slideFriction * Time.deltaTime, 0f);
 			_slideTimer -= Time.deltaTime;
-			if (_slideTimer <= 0f || slideSpeed <= 0.5f)
+			if (_slideTimer <= 0f || _currentSlideSpeed <= 0.5f)
 			{
 				EndSlide();
 			}
@@ -433,7 +433,7 @@ public class FirstPersonParkourController : MonoBehaviour
 
 		float mouseX = finalDelta.x;
 		// Pitch goes down as mouseY grows, so by default moving up raises the view.
-		float mouseY = invertMouseY ? finalDelta.y : -finalDelta.y;
+		float mouseY = invertMouseY ? -finalDelta.y : finalDelta.y;
 
 		//Apply rotation
 		transform.Rotate(Vector3.up, mouseX);
@@ -509,7 +509,7 @@ public class FirstPersonParkourController : MonoBehaviour
 		_isCrouching = true;
 		// A slide never starts slower than the current speed, for example sprinting at 8 into a
 		// slide of 12 keeps 12.
-		slideSpeed = Mathf.Max(slideSpeed, _lastHorizontalSpeed);
+		_currentSlideSpeed = Mathf.Max(slideSpeed, _lastHorizontalSpeed);
 	}
 
 	private void EndSlide()
