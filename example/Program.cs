@@ -19,6 +19,8 @@ public class Example
 	public readonly FirstPersonParkourController Controller;
 	public readonly CharacterController Body;
 	public readonly Camera Camera;
+	public readonly RotateCamera Follower;
+	public readonly SupporterBillboard Billboard;
 	public int Frame { get; private set; }
 
 	public static void Main()
@@ -33,7 +35,10 @@ public class Example
 		}
 	}
 
-	/// <summary>A floor, a wall to the right of the player, and the player at the floor's centre facing +Z.</summary>
+	/// <summary>
+	/// A floor, a wall to the right of the player, the player at the floor's centre facing +Z, an
+	/// object that follows the camera and a billboard.
+	/// </summary>
 	public Example()
 	{
 		SceneManager.LoadScene("Example");
@@ -58,6 +63,21 @@ public class Example
 		Player.SetActive(true);
 		Body = Player.GetComponent<CharacterController>();
 		Camera = Player.GetComponentInChildren<Camera>();
+		Follower = new GameObject("Follower").AddComponent<RotateCamera>();
+		Billboard = MakeBillboard("Billboard", new Material(null));
+	}
+
+	/// <summary>A billboard with an "Ad Display" child and three blank textures, changing every half second.</summary>
+	public static SupporterBillboard MakeBillboard(string name, Material sharedMaterial)
+	{
+		var board = new GameObject(name);
+		var display = new GameObject("Ad Display");
+		display.transform.SetParent(board.transform);
+		display.AddComponent<MeshRenderer>().sharedMaterial = sharedMaterial;
+		SupporterBillboard billboard = board.AddComponent<SupporterBillboard>();
+		billboard.supporterTextures = Enumerable.Range(0, 3).Select(i => new Texture2D(4, 4) { name = name + " supporter " + i }).ToArray();
+		billboard.changeInterval = 0.5f;
+		return billboard;
 	}
 
 	public static GameObject Box(string name, int layer, Vector3 position, Vector3 size)
@@ -139,8 +159,9 @@ public class Example
 	public float Pitch => Camera.transform.localEulerAngles.x > 180f ? Camera.transform.localEulerAngles.x - 360f : Camera.transform.localEulerAngles.x;
 
 	public string Status() => string.Format(CultureInfo.InvariantCulture,
-		"frame {0} position {1} height {2:F2} yaw {3:F1} pitch {4:F1} camera {5:F2} fov {6:F1}",
-		Frame, Player.transform.position, Body.height, Player.transform.eulerAngles.y, Pitch, Camera.transform.localPosition.y, Camera.fieldOfView);
+		"frame {0} position {1} height {2:F2} yaw {3:F1} pitch {4:F1} camera {5:F2} fov {6:F1} follower {7} ad {8}",
+		Frame, Player.transform.position, Body.height, Player.transform.eulerAngles.y, Pitch, Camera.transform.localPosition.y, Camera.fieldOfView,
+		Follower.transform.eulerAngles, Billboard.transform.Find("Ad Display").GetComponent<MeshRenderer>().material.mainTexture?.name);
 
 	static float Number(string text) => float.Parse(text, CultureInfo.InvariantCulture);
 
