@@ -5,7 +5,10 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Threading.Tasks;
 using TMPro;
+using Unity.Services.Core;
+using Unity.Services.Leaderboards.Models;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.SceneManagement;
@@ -21,6 +24,8 @@ public class Example
 	public readonly Camera Camera;
 	public readonly RotateCamera Follower;
 	public readonly SupporterBillboard Billboard;
+	public readonly Authenticator Authenticator;
+	public readonly LeaderboardManager Leaderboard;
 	public int Frame { get; private set; }
 
 	public static void Main()
@@ -37,11 +42,12 @@ public class Example
 
 	/// <summary>
 	/// A floor, a wall to the right of the player, the player at the floor's centre facing +Z, an
-	/// object that follows the camera and a billboard.
+	/// object that follows the camera, a billboard, and the services' sign-in and leaderboards.
 	/// </summary>
 	public Example()
 	{
 		SceneManager.LoadScene("Example");
+		UnityServices.Reset();
 		InputSystem.ReleaseAll();
 		InputSystem.Update();
 		InputSystem.Update();
@@ -65,6 +71,8 @@ public class Example
 		Camera = Player.GetComponentInChildren<Camera>();
 		Follower = new GameObject("Follower").AddComponent<RotateCamera>();
 		Billboard = MakeBillboard("Billboard", new Material(null));
+		Authenticator = new GameObject("Authenticator").AddComponent<Authenticator>();
+		Leaderboard = new GameObject("Leaderboard").AddComponent<LeaderboardManager>();
 	}
 
 	/// <summary>A billboard with an "Ad Display" child and three blank textures, changing every half second.</summary>
@@ -106,6 +114,20 @@ public class Example
 			case "resetboost": Controller.ResetSpeedBoost(); break;
 			case "gizmos": Player.SendMessage("OnDrawGizmosSelected"); break;
 			case "disable": Player.SendMessage("OnDisable"); break;
+			case "relogin": Console.WriteLine(Text(Authenticator.Relogin())); break;
+			case "config":
+				Console.WriteLine(CloudData.GetValue(rest));
+				Console.WriteLine(CloudData.GetBool(rest) + " " + CloudData.GetInt(rest));
+				break;
+			case "score":
+				LeaderboardEntry entry = Leaderboard.SubmitScore(words[1], double.Parse(words[2], CultureInfo.InvariantCulture)).Result;
+				Console.WriteLine(entry == null ? "score not submitted" : string.Format(CultureInfo.InvariantCulture, "rank {0} score {1}", entry.Rank + 1, entry.Score));
+				break;
+			case "top":
+				foreach (string row in Text(Leaderboard.GetTopScores(words[1], words.Length > 2 ? int.Parse(words[2]) : 10)).Split(':', StringSplitOptions.RemoveEmptyEntries)) Console.WriteLine(row);
+				break;
+			case "rank": Console.WriteLine(Text(Leaderboard.GetPlayerScore(words[1]))); break;
+			case "name": Console.WriteLine(Text(Leaderboard.UpdatePlayerName(rest))); break;
 			default:
 				int count = words.Length > 0 && int.TryParse(words[0], out int n) ? n : 1;
 				string[] controls = words.Skip(count == 1 && words.FirstOrDefault() != "1" ? 0 : 1).ToArray();
@@ -114,7 +136,7 @@ public class Example
 					Frames(count, controls);
 					Console.WriteLine(Status());
 				}
-				else Console.WriteLine("usage: [N] [key|<Device>/control[=X,Y]|touch=X,Y,DX,DY ...] | set FIELD VALUE | launch X Y Z POWER | launchup M | boost M SECONDS | resetboost | gizmos | disable | digits TEXT | phone TEXT");
+				else Console.WriteLine("usage: [N] [key|<Device>/control[=X,Y]|touch=X,Y,DX,DY ...] | set FIELD VALUE | launch X Y Z POWER | launchup M | boost M SECONDS | resetboost | gizmos | disable | relogin | config KEY | score BOARD VALUE | top BOARD [LIMIT] | rank BOARD | name NEWNAME | digits TEXT | phone TEXT");
 				break;
 		}
 	}
@@ -162,6 +184,13 @@ public class Example
 		"frame {0} position {1} height {2:F2} yaw {3:F1} pitch {4:F1} camera {5:F2} fov {6:F1} follower {7} ad {8}",
 		Frame, Player.transform.position, Body.height, Player.transform.eulerAngles.y, Pitch, Camera.transform.localPosition.y, Camera.fieldOfView,
 		Follower.transform.eulerAngles, Billboard.transform.Find("Ad Display").GetComponent<MeshRenderer>().material.mainTexture?.name);
+
+	/// <summary>A task's text as the graphs read it: through GetStringFromTask, once the task is done.</summary>
+	string Text(Task<string> task)
+	{
+		((IAsyncResult)task).AsyncWaitHandle.WaitOne();
+		return Leaderboard.GetStringFromTask(task);
+	}
 
 	static float Number(string text) => float.Parse(text, CultureInfo.InvariantCulture);
 

@@ -2,12 +2,17 @@ using System;
 using System.Threading.Tasks;
 using Unity.Services.Authentication;
 using Unity.Services.Core;
+using Unity.Services.RemoteConfig;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
 
 public class Authenticator : MonoBehaviour
 {
+    // Remote Config takes user and app attributes; this game sends none.
+    struct userAttributes { }
+    struct appAttributes { }
+
     /// <summary>
     /// Unity calls Awake without awaiting it, so the returned string is never seen; failures only
     /// reach the log.
@@ -25,6 +30,7 @@ public class Authenticator : MonoBehaviour
                 // skips the sign-in.
                 await AuthenticationService.Instance.SignInAnonymouslyAsync();
             }
+            await RemoteConfigService.Instance.FetchConfigsAsync(new userAttributes(), new appAttributes());
             return "true";
         }
         catch (Exception e)
@@ -48,6 +54,7 @@ public class Authenticator : MonoBehaviour
             {
                 await AuthenticationService.Instance.SignInAnonymouslyAsync();
             }
+            await RemoteConfigService.Instance.FetchConfigsAsync(new userAttributes(), new appAttributes());
 
             return "true"; // success
         }

@@ -78,7 +78,7 @@ public class LeaderboardManager : MonoBehaviour
             Debug.LogError($"Error fetching leaderboard: {e.Message}");
             // Any failure returns the same text, so network errors and a missing board look alike
             // to the caller.
-            return "Error loading scores:s:";
+            return "Error loading scores:";
         }
 
         return formattedScores;
