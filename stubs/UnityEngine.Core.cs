@@ -130,10 +130,7 @@ namespace UnityEngine
 		}
 	}
 
-	public class Behaviour : Component
-	{
-		public bool enabled { get; set; } = true;
-	}
+	public class Behaviour : Component { }
 
 	public class MonoBehaviour : Behaviour { }
 
@@ -213,17 +210,13 @@ namespace UnityEngine
 	[AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
 	public class HeaderAttribute : Attribute
 	{
-		public readonly string header;
-
-		public HeaderAttribute(string header) { this.header = header; }
+		public HeaderAttribute(string header) { }
 	}
 
 	[AttributeUsage(AttributeTargets.Field)]
 	public sealed class ColorUsageAttribute : Attribute
 	{
-		public readonly bool showAlpha, hdr;
-
-		public ColorUsageAttribute(bool showAlpha, bool hdr) { this.showAlpha = showAlpha; this.hdr = hdr; }
+		public ColorUsageAttribute(bool showAlpha, bool hdr) { }
 	}
 }
 

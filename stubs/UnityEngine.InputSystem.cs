@@ -54,11 +54,9 @@ namespace UnityEngine.InputSystem
 
 		public InputAction(string name = null, string binding = null)
 		{
-			this.name = name;
 			if (binding != null) _bindings.Add(binding);
 		}
 
-		public string name { get; }
 		public bool enabled { get; private set; }
 
 		public void AddBinding(string path) => _bindings.Add(path);

@@ -49,10 +49,7 @@ namespace UnityEngine
 
 	public class Texture2D : Texture
 	{
-		public int width { get; }
-		public int height { get; }
-
-		public Texture2D(int width, int height) { this.width = width; this.height = height; }
+		public Texture2D(int width, int height) { }
 	}
 
 	public class Sprite : Object { }
