@@ -41,8 +41,9 @@ public class Example
 	}
 
 	/// <summary>
-	/// A floor, a wall to the right of the player, the player at the floor's centre facing +Z, an
-	/// object that follows the camera, a billboard, and the services' sign-in and leaderboards.
+	/// A floor, a wall to the right of the player, a low ceiling behind, the player at the floor's
+	/// centre facing +Z, an object that follows the camera, a billboard, and the services' sign-in
+	/// and leaderboards.
 	/// </summary>
 	public Example()
 	{
@@ -54,6 +55,8 @@ public class Example
 		Touchscreen.current = null;
 		Box("Floor", GroundLayer, new Vector3(0f, -0.5f, 0f), new Vector3(100f, 1f, 100f));
 		Box("Wall", WallLayer, new Vector3(3.5f, 3f, 0f), new Vector3(1f, 6f, 40f));
+		// A ceiling 1.7 m up, from 7 m to 13 m behind the player: only a crouched player gets under.
+		Box("Ceiling", GroundLayer, new Vector3(0f, 1.9f, -10f), new Vector3(4f, 0.4f, 6f));
 
 		Player = new GameObject("Player");
 		Player.transform.position = new Vector3(0f, 1f, 0f);
