@@ -522,9 +522,9 @@ public class FirstPersonParkourController : MonoBehaviour
 	{
 		// Use a small radius at the head level to prevent diagonal clipping into ceilings
 		float standCheckRadius = _controller.radius * 0.9f;
-		// Checks at the head level using groundMask, so only ground-layer ceilings stop standing
-		// up.
-		bool blockedAbove = Physics.CheckSphere(transform.position + Vector3.up * (_controller.height / 2f), standCheckRadius, groundMask, QueryTriggerInteraction.Ignore);
+		// Checks at the standing head level using groundMask, so only ground-layer ceilings stop
+		// standing up.
+		bool blockedAbove = Physics.CheckSphere(transform.position + Vector3.up * (standingHeight / 2f), standCheckRadius, groundMask, QueryTriggerInteraction.Ignore);
 		// Standing is refused while blocked, and the player stays crouched.
 		_isCrouching = blockedAbove;
 	}

@@ -64,11 +64,13 @@ public class PlayerTests
 		Assert.Equal(2f, example.Body.height, 1);
 	}
 
-	[Fact]
-	public void StandingUpIsRefusedUnderACeiling()
+	[Theory]
+	[InlineData(1.6f)]
+	[InlineData(1.85f)]
+	public void StandingUpIsRefusedUnderACeiling(float ceilingHeight)
 	{
 		example.Frames(30, "leftCtrl");
-		Example.Box("Ceiling", Example.GroundLayer, new Vector3(0f, 1.6f, 0f), new Vector3(4f, 0.4f, 4f));
+		Example.Box("Ceiling", Example.GroundLayer, new Vector3(0f, ceilingHeight, 0f), new Vector3(4f, 0.4f, 4f));
 		example.Frames(60);
 		Assert.Equal(1.1f, example.Body.height, 1);
 	}
