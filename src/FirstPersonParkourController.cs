@@ -398,8 +398,9 @@ public class FirstPersonParkourController : MonoBehaviour
 		// Mouse wins over the stick; the stick is read only when the mouse has not moved.
 		if (mouseDelta.sqrMagnitude >= 0.0001f)
 		{
+			// A mouse delta is already the movement of this frame, so it is not scaled by frame time.
 			finalDelta = mouseDelta;
-			finalDelta *= currentSensitivity * Time.deltaTime;
+			finalDelta *= currentSensitivity;
 		}
 		else if (gamepadDelta.sqrMagnitude >= 0.0001f)
 		{
@@ -421,7 +422,7 @@ public class FirstPersonParkourController : MonoBehaviour
 						// Right screen quadrant
 						if (pos.x >= Screen.width * 0.5f)
 						{
-							UnityEngine.Vector2 td = touchControl.delta.ReadValue() * mobileLookSensitivity * Time.deltaTime;
+							UnityEngine.Vector2 td = touchControl.delta.ReadValue() * mobileLookSensitivity;
 							// Touches on the right half are added to mouse or stick look, and
 							// every such touch counts.
 							finalDelta += td;

@@ -28,7 +28,7 @@ public class PlayerTests
 		example.Frames(60, "w");
 		Assert.Equal(5f, Position.z, 2);
 
-		example.Frames(1, "<Mouse>/delta=-2700,0");
+		example.Frames(1, "<Mouse>/delta=-45,0");
 		example.Frames(60, "<Gamepad>/leftStick=0,1");
 		Assert.Equal(-5f, Position.x, 2);
 		Assert.Equal(5f, Position.z, 2);
@@ -155,14 +155,19 @@ public class PlayerTests
 	[Fact]
 	public void MouseTurnsTheBodyAndPitchesTheCameraUpForUp()
 	{
-		example.Frames(1, "<Mouse>/delta=30,60");
+		example.Frames(1, "<Mouse>/delta=0.5,1");
 		Assert.Equal(1f, example.Player.transform.eulerAngles.y, 2);
 		Assert.Equal(-2f, example.Pitch, 2);
 		Assert.Equal(0f, example.Camera.transform.localEulerAngles.y, 2);
 
 		example.Controller.invertMouseY = true;
-		example.Frames(1, "<Mouse>/delta=0,60");
+		example.Frames(1, "<Mouse>/delta=0,1");
 		Assert.Equal(0f, example.Pitch, 2);
+
+		Time.deltaTime = 1f / 30f;
+		try { example.Frames(1, "<Mouse>/delta=0.5,0"); }
+		finally { Time.deltaTime = 1f / 60f; }
+		Assert.Equal(2f, example.Player.transform.eulerAngles.y, 2);
 	}
 
 	[Fact]
@@ -177,7 +182,7 @@ public class PlayerTests
 	[Fact]
 	public void MouseWinsOverTheRightStickWhichLooksWhenTheMouseIsStill()
 	{
-		example.Frames(1, "<Mouse>/delta=30,0", "<Gamepad>/rightStick=-1,0");
+		example.Frames(1, "<Mouse>/delta=0.5,0", "<Gamepad>/rightStick=-1,0");
 		Assert.Equal(1f, example.Player.transform.eulerAngles.y, 2);
 		example.Frames(1, "<Gamepad>/rightStick=-1,0");
 		Assert.Equal(358.5f, example.Player.transform.eulerAngles.y, 2);
@@ -192,7 +197,7 @@ public class PlayerTests
 		example.Frames(60, "touch=100,500,0,40");
 		Assert.Equal(2f, Position.z, 2);
 
-		example.Frames(1, "touch=1500,500,120,0");
+		example.Frames(1, "touch=1500,500,2,0");
 		Assert.Equal(1f, example.Player.transform.eulerAngles.y, 2);
 	}
 

@@ -8,7 +8,7 @@ public class SceneObjectTests
 	[Fact]
 	public void FollowerTakesTheCameraPitchAndYawWithoutRoll()
 	{
-		example.Frames(1, "<Mouse>/delta=900,-600");
+		example.Frames(1, "<Mouse>/delta=15,-10");
 		Vector3 camera = Camera.main.transform.eulerAngles;
 		Vector3 follower = example.Follower.transform.eulerAngles;
 		Assert.Equal(30f, camera.y, 2);
