@@ -289,7 +289,9 @@ public class FirstPersonParkourController : MonoBehaviour
 				_isCrouching = true;
 			}
 
-			if (slideWasReleased && !_isSliding)
+			// Standing is tried again each frame the key is up, so a player kept down by a ceiling
+			// stands once clear of it.
+			if ((slideWasReleased || (_isCrouching && !slideIsHeld)) && !_isSliding)
 			{
 				TryStand();
 			}
