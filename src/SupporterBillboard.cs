@@ -23,7 +23,8 @@ public class SupporterBillboard : MonoBehaviour
         if (childTransform != null)
         {
             adRenderer = childTransform.GetComponent<MeshRenderer>();
-            UpdateBillboard();
+            // With no textures assigned yet there is nothing to show, as in Update.
+            if (supporterTextures.Length > 0) UpdateBillboard();
         }
         else
         {
